@@ -25,28 +25,22 @@ public class TextMoveSound : MonoBehaviour
 		// Moves a fixed distance per frame, so the scroll rate follows the frame rate.
 		x = base.transform.position.x - this.speed;
 		Vector3 vector = base.transform.position;
-		Vector3 vector2 = vector;
-        vector2.x = x;
-        vector = vector2;
+		vector.x = x;
 		base.transform.position = vector;
 		// If start_xpos is not above wrapped, the reset happens every frame.
 		if (base.transform.position.x < this.wrapped)
 		{
 			x2 = this.start_xpos;
 			Vector3 vector3 = base.transform.position;
-			Vector3 vector4 = vector3;
-            vector4.x = x2;
-            vector3 = vector4;
+			vector3.x = x2;
 			base.transform.position = vector3;
 		}
 		// Period is 5 units of x with amplitude 0.5. At x=0, y is 0.5; at x=2.5, y is -0.5. Any
 		// previous y is overwritten.
 		y = Mathf.Cos(0.2f * base.transform.position.x * 2f * 3.14159274f) * 0.5f;
 		Vector3 vector5 = base.transform.position;
-		Vector3 vector6 = vector5;
-        vector6.y = y;
-        vector5 = vector6;
-        base.transform.position = vector5;
+		vector5.y = y;
+		base.transform.position = vector5;
 	}
 
 
