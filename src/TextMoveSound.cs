@@ -37,7 +37,7 @@ public class TextMoveSound : MonoBehaviour
 		}
 		// Period is 5 units of x with amplitude 0.5. At x=0, y is 0.5; at x=2.5, y is -0.5. Any
 		// previous y is overwritten.
-		y = Mathf.Cos(0.2f * base.transform.position.x * 2f * 3.14159274f) * 0.5f;
+		y = Mathf.Cos(0.2f * base.transform.position.x * 2f * Mathf.PI) * 0.5f;
 		Vector3 vector5 = base.transform.position;
 		vector5.y = y;
 		base.transform.position = vector5;
