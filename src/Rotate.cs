@@ -16,12 +16,12 @@ public class Rotate : MonoBehaviour
 
 	public virtual void Update()
 	{
-		float num = Time.time * this.speed;
+		float phase = Time.time * this.speed;
 		// Rotation is applied per frame without delta time. The three different frequencies keep
 		// the axes out of phase.
-		base.transform.Rotate(Vector3.right, Mathf.Sin(num * 0.8f) * this.force);
-		base.transform.Rotate(Vector3.up, Mathf.Cos(num * 0.9f) * -this.force);
-		base.transform.Rotate(Vector3.forward, Mathf.Sin(num * 1.1f) * this.force);
+		base.transform.Rotate(Vector3.right, Mathf.Sin(phase * 0.8f) * this.force);
+		base.transform.Rotate(Vector3.up, Mathf.Cos(phase * 0.9f) * -this.force);
+		base.transform.Rotate(Vector3.forward, Mathf.Sin(phase * 1.1f) * this.force);
 	}
 
 }
