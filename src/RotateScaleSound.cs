@@ -27,24 +27,24 @@ public class RotateScaleSound : MonoBehaviour
 	public virtual void Update()
 	{
 		this.source.GetOutputData(this.buffer, 0);
-		float num = (float)0;
+		float sum = (float)0;
 		float rmsValue;
-		float num2;
-		float num3;
+		float scale;
+		float phase;
 
-		foreach (float num5 in this.buffer)
+		foreach (float sample in this.buffer)
 		{
-			num += num5 * num5;
+			sum += sample * sample;
 		}
-		rmsValue = Mathf.Sqrt(num / (float)this.buffer.Length);
+		rmsValue = Mathf.Sqrt(sum / (float)this.buffer.Length);
 		// Maps RMS amplitude on a log scale: 0.01 gives 0, 0.1 gives 0.5, and 1 gives 1. Silence
 		// gives log of zero, negative infinity, which clamps to 0.
-		num2 = 0.5f * (2f + Mathf.Log10(rmsValue));
-		base.transform.localScale = Vector3.one * Mathf.Clamp01(num2);
-		num3 = Time.time * this.speed;
-		base.transform.Rotate(Vector3.right, Mathf.Sin(num3 * 0.8f) * this.force);
-		base.transform.Rotate(Vector3.up, Mathf.Cos(num3 * 0.9f) * -this.force);
-		base.transform.Rotate(Vector3.forward, Mathf.Sin(num3 * 1.1f) * this.force);
+		scale = 0.5f * (2f + Mathf.Log10(rmsValue));
+		base.transform.localScale = Vector3.one * Mathf.Clamp01(scale);
+		phase = Time.time * this.speed;
+		base.transform.Rotate(Vector3.right, Mathf.Sin(phase * 0.8f) * this.force);
+		base.transform.Rotate(Vector3.up, Mathf.Cos(phase * 0.9f) * -this.force);
+		base.transform.Rotate(Vector3.forward, Mathf.Sin(phase * 1.1f) * this.force);
 	}
 
 }
