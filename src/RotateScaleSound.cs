@@ -27,7 +27,7 @@ public class RotateScaleSound : MonoBehaviour
 	public virtual void Update()
 	{
 		this.source.GetOutputData(this.buffer, 0);
-		float sum = (float)0;
+		float sum = 0f;
 		float rmsValue;
 		float scale;
 		float phase;
@@ -36,7 +36,7 @@ public class RotateScaleSound : MonoBehaviour
 		{
 			sum += sample * sample;
 		}
-		rmsValue = Mathf.Sqrt(sum / (float)this.buffer.Length);
+		rmsValue = Mathf.Sqrt(sum / this.buffer.Length);
 		// Maps RMS amplitude on a log scale: 0.01 gives 0, 0.1 gives 0.5, and 1 gives 1. Silence
 		// gives log of zero, negative infinity, which clamps to 0.
 		scale = 0.5f * (2f + Mathf.Log10(rmsValue));
